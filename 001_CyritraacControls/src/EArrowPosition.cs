@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using acPDFCreActiveX;
 
 namespace Cyritra.acControls
 {
