@@ -1525,10 +1525,10 @@ namespace PDFCreactiveDoc.Net
                         dist.JPEGCompression = backJPEGCompression;
                         dist.ScalingOption = backScalingOptions;
 
-                        // The PDF/A post-processing step runs only for the PDFA1 type and only on
+                        // The PDF/A post-processing step runs only for the PDFA1a type and only on
                         // the file the driver just produced. Other types keep the driver output as
                         // it is.
-                        if (printSucessful && aPDFAType == PDFAType.PDFA1)
+                        if (printSucessful && aPDFAType == PDFAType.PDFA1a)
                         {
                             CDIntfEx.DocumentClass pdfADoc = new CDIntfEx.DocumentClass();
                             string pUserId, pLicenseNum;
