@@ -43,6 +43,7 @@ namespace PDFCreactiveDoc.Net
             BackColor = acColorConstants2.MAINFORM_BACKGROUND;
             fStatusStrip.BackColor = acColorConstants2.STATUSSTRIP_BACKGROUND;
             fMenuStrip.Renderer = new MyRenderer();
+            fFileToolStripMenuItem.DropDown.Renderer = fMenuStrip.Renderer;
 
             fPluginUIDialogs = new ACPDFCREXTLib.acPluginUIDialogsClass();
             fPluginUIDialogs.Initialize(fPDFCreactiveX.GetOcx());
@@ -268,6 +269,7 @@ namespace PDFCreactiveDoc.Net
             resources.ApplyResources(this.fLeftView, "fLeftView");
             this.fLeftView.Controls.Add(this.facThumbnailCtrl);
             this.fLeftView.Controls.Add(this.facBookmarkCtrl);
+            this.fLeftView.ForeColor = System.Drawing.Color.White;
             this.fLeftView.Name = "fLeftView";
             //
             // fLeftViewSplitter
