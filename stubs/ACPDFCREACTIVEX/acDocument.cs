@@ -1,7 +1,7 @@
 // Stand-in for the document held by the PDF editing ActiveX control: pages (size, rotation, the
 // objects on them), the document object and the bookmarks. PDF files are read and written with
-// PDFsharp; only the page sizes, rotations, bookmarks and document information are kept, no
-// page content.
+// PDFsharp: a page read from a file keeps the page that PDFsharp read, and is written with its
+// content; objects placed on the pages are not written.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -18,6 +18,8 @@ namespace ACPDFCREACTIVEX
         internal List<acPage> Pages = new List<acPage>();
         internal acObject Info;
         internal List<acBookmark> Bookmarks = new List<acBookmark>();
+        // Set when the file's permissions forbid changing it; the control is then read-only.
+        internal bool ModifyForbidden;
         private readonly Action fChanged;
 
         internal acDocument(Action aChanged)
@@ -103,9 +105,10 @@ namespace ACPDFCREACTIVEX
             for (int i = 0; i < pdf.PageCount; i++)
             {
                 PdfPage p = pdf.Pages[i];
-                doc.Pages.Add(new acPage(p.MediaBox.Width, p.MediaBox.Height, p.Rotate, aChanged));
+                doc.Pages.Add(new acPage(p.MediaBox.Width, p.MediaBox.Height, p.Rotate, aChanged) { Source = p });
                 aProgress(i + 1, pdf.PageCount);
             }
+            doc.ModifyForbidden = !pdf.SecuritySettings.PermitModifyDocument;
             doc.Info["Title"] = pdf.Info.Title;
             doc.Info["Author"] = pdf.Info.Author;
             doc.Info["Subject"] = pdf.Info.Subject;
@@ -129,8 +132,9 @@ namespace ACPDFCREACTIVEX
         }
 
         /// <summary>
-        /// Writes the given pages (all when null) as a PDF: their size and rotation, the
-        /// bookmarks that lead to them and the document information.
+        /// Writes the given pages (all when null) as a PDF: the content of the pages read from a
+        /// file, their size and rotation, the bookmarks that lead to them and the document
+        /// information.
         /// </summary>
         internal void Write(string aFile, Action<int, int> aProgress, IList<acPage> aPages = null)
         {
@@ -138,7 +142,7 @@ namespace ACPDFCREACTIVEX
             PdfDocument pdf = new PdfDocument();
             for (int i = 0; i < aPages.Count; i++)
             {
-                PdfPage p = pdf.AddPage();
+                PdfPage p = (aPages[i].Source != null) ? pdf.AddPage(aPages[i].Source) : pdf.AddPage();
                 p.MediaBox = new PdfRectangle(new XRect(0, 0, aPages[i].Num("Width"), aPages[i].Num("Height")));
                 p.Rotate = (int)aPages[i].Num("Rotate");
                 aProgress(i + 1, aPages.Count);

@@ -130,6 +130,9 @@ namespace ACPDFCREACTIVEX
     internal class acPage : acObject
     {
         internal List<acObject> Objects = new List<acObject>();
+        // The page as PDFsharp read it from a file, written with its content; null for a blank
+        // page. Copies of the page share it.
+        internal PdfSharp.Pdf.PdfPage Source;
 
         internal acPage(double aWidth, double aHeight, int aRotate, Action aChanged)
             : base(ObjectTypeConstants.acObjectTypePage, aChanged)

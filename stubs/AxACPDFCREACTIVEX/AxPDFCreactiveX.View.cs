@@ -1,7 +1,7 @@
 // Stand-in for the PDF editing ActiveX control (AxPDFCreactiveX), its view: each page on view is
 // drawn as a white sheet with its objects' outlines and text and the selection marked (no PDF
-// content); the mouse inserts and selects objects on the current page, and an object's text can
-// be edited in place.
+// content); the mouse inserts and selects objects on the current page or, with the hand tool,
+// drags the view, and an object's text can be edited in place.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -17,6 +17,8 @@ namespace AxACPDFCREACTIVEX
         private const int cMargin = 10;
         private const float cPixelsPerPoint = 96f / 72f;
         private TextBox fEditor;
+        // Where the last hand-tool drag step ended, in client coordinates.
+        private Point fPanFrom;
 
         /// <summary>
         /// The zoom in percent: the one set, or the one that fits the current page to the window.
@@ -187,9 +189,9 @@ namespace AxACPDFCREACTIVEX
 
         /// <summary>
         /// Left button: an insert tool makes an object there, the redact tool marks the object
-        /// under it, the select tool selects it (Ctrl adds). Right button: selects the object
-        /// under it, then raises MouseRightButtonDown and, while continue stays non-zero,
-        /// ContextSensitiveMenu and ContextSensitiveMenu2.
+        /// under it, the select tool selects it (Ctrl adds), the hand tool starts a drag. Right
+        /// button: selects the object under it, then raises MouseRightButtonDown and, while
+        /// continue stays non-zero, ContextSensitiveMenu and ContextSensitiveMenu2.
         /// </summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
@@ -215,6 +217,8 @@ namespace AxACPDFCREACTIVEX
                         selection.Add(hit);
                     SetSelection(selection);
                 }
+                else if (fTool == CommandToolConstants.acPDFCommandToolHand)
+                    fPanFrom = e.Location;
             }
             else if (e.Button == MouseButtons.Right)
             {
@@ -229,6 +233,19 @@ namespace AxACPDFCREACTIVEX
                 if (menu.@continue != 0)
                     ContextSensitiveMenu2?.Invoke(this, new _IPDFCreactiveXEvents_ContextSensitiveMenu2Event(1));
             }
+        }
+
+        /// <summary>
+        /// A drag with the hand tool scrolls the view by the mouse's movement.
+        /// </summary>
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            if (e.Button != MouseButtons.Left || fTool != CommandToolConstants.acPDFCommandToolHand)
+                return;
+            AutoScrollPosition = new Point(fPanFrom.X - e.X - AutoScrollPosition.X, fPanFrom.Y - e.Y - AutoScrollPosition.Y);
+            fPanFrom = e.Location;
+            Invalidate();
         }
 
         /// <summary>

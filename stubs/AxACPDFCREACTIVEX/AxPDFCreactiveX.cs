@@ -183,6 +183,7 @@ namespace AxACPDFCREACTIVEX
             doc.Renumber();
             Load(doc, "");
             Protected = 0;
+            ReadOnly = 0;
         }
 
         /// <summary>
@@ -197,6 +198,7 @@ namespace AxACPDFCREACTIVEX
             if (doc == null || doc.Pages.Count == 0)
                 return 0;
             Load(doc, aFileName);
+            ReadOnly = doc.ModifyForbidden ? 1 : 0;
             return doc.Pages.Count;
         }
 
