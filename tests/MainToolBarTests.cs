@@ -55,6 +55,7 @@ namespace PDFCreactiveDoc.Tests
                 Assert.Equal(aOpens ? 3 : 1, a.PageCount);
                 Assert.Equal(aOpens ? lFile : "", a.Em.CurrentFileName);
                 Assert.Equal(aOpens, a.Em.GetRecentFilesList().Contains(lFile));
+                Assert.True(App.Get<Control>(a.Form, "facThumbnailCtrl").Visible);
             }
         });
 

@@ -1324,6 +1324,9 @@ namespace PDFCreactiveDoc.Net
                 }
                 catch (Exception ex)
                 {
+                    // The Pages panel hidden above is shown again before the failure goes on.
+                    if (toHide)
+                        plugin.instance.VerticalPanel.Show();
                     // An exception with an empty message is replaced by a generic one so callers
                     // always have text to show. Any other exception is rethrown from here, which
                     // resets its stack trace to this method.

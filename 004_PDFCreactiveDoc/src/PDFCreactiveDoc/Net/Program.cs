@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace PDFCreactiveDoc.Net
@@ -17,6 +18,16 @@ namespace PDFCreactiveDoc.Net
             MainForm mainForm = new MainForm();
             if (args.Length > 0)
                 mainForm.Load += delegate { mainForm.EventsManager.OpenPDFDoc(args[0]); };
+            // An exception that a click leaves uncaught is shown in the framework's exception
+            // dialog, as .NET Framework does by default: Continue goes on, Quit ends the program.
+            Application.ThreadException += delegate(object sender, ThreadExceptionEventArgs e)
+            {
+                using (ThreadExceptionDialog dialog = new ThreadExceptionDialog(e.Exception))
+                {
+                    if (dialog.ShowDialog() == DialogResult.Abort)
+                        Application.Exit();
+                }
+            };
             Application.Run(mainForm);
         }
     }
