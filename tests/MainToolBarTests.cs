@@ -42,6 +42,18 @@ namespace PDFCreactiveDoc.Tests
             }
         });
 
+        [Fact]
+        public void AModifiedWindowOpensTheFileInANewInstanceAndKeepsItsChanges() => Ui.Run(() =>
+        {
+            using (App a = new App(x => x.Prefs.SingleInstance = 0))
+            {
+                a.Click(a.MainBar, "insertPageAfterToolStripMenuItem");
+                a.Em.OpenPDFDoc(a.MakePdf("three.pdf"));
+                Assert.Equal(2, a.PageCount);
+                Assert.True(a.Em.IsDocumentModified);
+            }
+        });
+
         [Theory]
         [InlineData(new[] { "wrong", "secret" }, true)]
         [InlineData(new[] { "wrong", null }, false)]

@@ -1349,14 +1349,14 @@ namespace PDFCreactiveDoc.Net
                 // reset it.
                 if (CurrentMode == EPDFCreatorMode.TextTouchUp)
                     fPDFCreactiveX.ReportState = ReportStateConstants.PDFEDIT_REPORTABLE_NEW_EDIT_MODE;
+                // The document opened here is unmodified. A file sent to another instance leaves
+                // this window's document, and its modified flag, as they are.
+                fPDFCreactiveX.Modified = 0;
             }
             else
             {
                 OpenInNewInstance(aFileName);
             }
-            // The modified flag is cleared even when the file was sent to another instance.
-            // Opening never leaves this window marked as dirty.
-            fPDFCreactiveX.Modified = 0;
         }
 
         /// <summary>
