@@ -369,11 +369,13 @@ namespace PDFCreactiveDoc.Tests
                 Environment.SetEnvironmentVariable("MAPI_OUTBOX", lOutbox);
                 if (aTitled)
                     a.Em.OpenPDFDoc(lFile);
+                a.Click(a.MainBar, "insertPageAfterToolStripMenuItem");
                 a.Click(a.MainBar, "ftbarEmail");
                 Environment.SetEnvironmentVariable("MAPI_OUTBOX", null);
                 string lName = aTitled ? "three.pdf" : "Document.pdf";
                 Assert.Single(Directory.GetFiles(lOutbox, "message-*.txt"));
-                Assert.Equal(aTitled ? 3 : 1, PdfReader.Open(Path.Combine(lOutbox, lName), PdfDocumentOpenMode.Import).PageCount);
+                Assert.Equal(aTitled ? 4 : 2, PdfReader.Open(Path.Combine(lOutbox, lName), PdfDocumentOpenMode.Import).PageCount);
+                Assert.Equal(!aTitled, a.Em.IsDocumentModified);
                 Assert.Equal(aTitled, File.Exists(aTitled ? lFile : Path.Combine(Path.GetTempPath(), lName)));
             }
         });

@@ -1746,7 +1746,11 @@ namespace PDFCreactiveDoc.Net
                 aFileName = CurrentFileName;
             }
             // save file with the default options
+            var m = fPDFCreactiveX.Modified;
             fPDFCreactiveX.Save(aFileName, FileSaveOptionConstants.acFileSaveDefault);
+            // The temp copy does not save an untitled document, so it stays modified.
+            if (mustDeleteFile)
+                fPDFCreactiveX.Modified = m;
 
             ResetProgressBar();
 
