@@ -57,6 +57,9 @@ namespace PDFCreactiveDoc.Tests
                 a.Click(a.Form, aItem);
                 string lPrinted = Directory.GetFiles(Path.Combine(lPrinters, "OAPDFPrinter"), lStem + "-*.pdf").Single();
                 Assert.Equal(3, PdfReader.Open(lPrinted, PdfDocumentOpenMode.Import).PageCount);
+                CDIntfEx.CDIntfExClass lDriver = new CDIntfEx.CDIntfExClass();
+                lDriver.DriverInit("OAPDFPrinter");
+                Assert.True(lDriver.FontEmbedding);
                 foreach (string lFile in Directory.GetFiles(lPrinters, lStem + "-*.pdf", SearchOption.AllDirectories))
                     File.Delete(lFile);
             }

@@ -1527,6 +1527,7 @@ namespace PDFCreactiveDoc.Net
                         dist.Encryption = backEncryption;
                         dist.JPEGCompression = backJPEGCompression;
                         dist.ScalingOption = backScalingOptions;
+                        dist.SetDefaultConfig();
 
                         // The PDF/A post-processing step runs only for the PDFA1a type and only on
                         // the file the driver just produced. Other types keep the driver output as
