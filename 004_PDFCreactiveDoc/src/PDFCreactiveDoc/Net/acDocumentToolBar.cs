@@ -601,6 +601,15 @@ namespace PDFCreactiveDoc.Net
 		{
 			if (disposing)
 			{
+                // The handlers attached by Initialize go with the toolbar, so neither the static
+                // Idle event nor the manager keeps a disposed toolbar alive and running.
+                Application.Idle -= new EventHandler(Application_Idle);
+                if (fEventsManager != null)
+                {
+                    fEventsManager.SelectItem -= new OnSelectItemHandler(fEventsManager_SelectItem);
+                    fEventsManager.Refresh -= new OnRefresh(fEventsManager_Refresh);
+                    fEventsManager.LeftViewVisibleChanged -= new OnLeftViewVisibleChanged(fEventsManager_LeftViewVisibleChanged);
+                }
 				if (components != null) 
 				{
 					components.Dispose();

@@ -6,6 +6,15 @@ namespace PDFCreactiveDoc.Net
 
         protected override void Dispose(bool disposing)
         {
+            // The handlers attached by Initialize go with the toolbar, so neither the static Idle
+            // event nor the manager keeps a disposed toolbar alive and running.
+            if (disposing && fEventsManager != null)
+            {
+                fEventsManager.FloatingFormClosing -= new System.Windows.Forms.FormClosingEventHandler(fPropertiesDialog_FormClosing);
+                fEventsManager.ChangeMode -= new OnChangeModeHandler(fEventsManager_ChangeMode);
+                fEventsManager.SelectItem -= new OnSelectItemHandler(fEventsManager_SelectItem);
+                System.Windows.Forms.Application.Idle -= new System.EventHandler(Application_Idle);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
