@@ -14,11 +14,7 @@ namespace PDFCreactiveDoc.Net
     {
         None = 0,
 
-        /// <summary>
-        /// None and Checkbox share 0, so a stored 0 compares equal to both; Button is 1,
-        /// RadioButton 2.
-        /// </summary>
-        Checkbox = 0,
+        Checkbox,
         Button,
         RadioButton
     }

@@ -661,8 +661,8 @@ namespace PDFCreactiveDoc.Net
             ClearCurrentMode();
             CurrentMode = EPDFCreatorMode.Insert;
             fPDFCreactiveX.ReportState = ReportStateConstants.PDFEDIT_REPORTABLE_NEW_EDIT_MODE;
-            // The button mode is reset here. Only the Button and RadioButton cases set it again,
-            // and the NewObject handler uses it for the object created next.
+            // The button mode is reset here. Only the Button, RadioButton and Checkbox cases set
+            // it again, and the NewObject handler uses it for the object created next.
             fInsertButtonMode = EInsertButtonMode.None;
 
             switch (aInsertableObject)
@@ -711,11 +711,11 @@ namespace PDFCreactiveDoc.Net
                     fPDFCreactiveX.DoCommandTool(CommandToolConstants.acPDFCommandToolInsertButton);
                     fInsertButtonMode = EInsertButtonMode.RadioButton;
                     break;
-                // Checkbox uses the same button tool with mode None. The new object's ButtonType
-                // is therefore left at the control's default.
+                // Checkbox uses the same button tool. The NewObject handler leaves its ButtonType
+                // at the control's default.
                 case EInsertableObject.Checkbox:
                     fPDFCreactiveX.DoCommandTool(CommandToolConstants.acPDFCommandToolInsertButton);
-                    fInsertButtonMode = EInsertButtonMode.None;
+                    fInsertButtonMode = EInsertButtonMode.Checkbox;
                     break;
                 case EInsertableObject.Selection:
                     fPDFCreactiveX.DoCommandTool(CommandToolConstants.acPDFCommandToolInsertComboBox);
