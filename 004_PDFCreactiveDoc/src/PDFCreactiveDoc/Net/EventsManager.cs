@@ -282,14 +282,15 @@ namespace PDFCreactiveDoc.Net
             {
                 try
                 {
-                    // Removing and re-adding the file moves it to the top of the list. Open errors
-                    // are swallowed, so a failed open leaves it there.
+                    // Removing and re-adding the file moves it to the top of the list. If the open
+                    // throws, it is removed again, so only files that opened stay listed.
                     mruMenu.RemoveFile(filename);
                     mruMenu.AddFile(filename);
                     DoOpenFile(filename);
                 }
                 catch (System.Exception)
                 {
+                    mruMenu.RemoveFile(filename);
                 }
             }
             else
