@@ -1975,9 +1975,9 @@ namespace PDFCreactiveDoc.Net
             catch{ }
 
             // With the ruler turned off, the control's current size is copied into the
-            // preferences. This keeps the previous size for when the ruler is shown again. The
-            // control then gets size 0.
-            if (prefs.ShowRuler == 0)
+            // preferences, unless an earlier pass already set it to 0. This keeps the previous
+            // size for when the ruler is shown again. The control then gets size 0.
+            if (prefs.ShowRuler == 0 && fPDFCreactiveX.RulerSize != 0)
                 prefs.RulerSize = fPDFCreactiveX.RulerSize;
             fPDFCreactiveX.RulerSize = (short)((prefs.ShowRuler == 0) ? 0 : prefs.RulerSize);
             fPDFCreactiveX.ScaleToWindow = (acScaleConstants)prefs.ScaleToWindow;
