@@ -548,6 +548,7 @@ namespace PDFCreactiveDoc.Net
         public void RedactMode(bool onOffSwitch)
         {
             ClearCurrentMode();
+            CurrentMode = EPDFCreatorMode.Redact;
             if (fPDFCreactiveX.ReadOnly != 1)
             {
                 fPDFCreactiveX.ReportState = ReportStateConstants.PDFEDIT_REPORTABLE_NEW_EDIT_MODE;
