@@ -55,7 +55,8 @@ namespace PDFCreactiveDoc.Tests
                 string lStem = "pdfa" + Guid.NewGuid().ToString("N"), lPrinters = Path.Combine(Path.GetTempPath(), "pdf-printers");
                 a.Em.OpenPDFDoc(a.MakePdf(lStem + ".pdf"));
                 a.Click(a.Form, aItem);
-                string lPrinted = Directory.GetFiles(Path.Combine(lPrinters, "OAPDFPrinter"), lStem + "-*.pdf").Single();
+                string lPrinted = Directory.GetFiles(lPrinters, lStem + "-*.pdf", SearchOption.AllDirectories).Single();
+                Assert.Equal("OAPDFPrinter", Path.GetFileName(Path.GetDirectoryName(lPrinted)));
                 Assert.Equal(3, PdfReader.Open(lPrinted, PdfDocumentOpenMode.Import).PageCount);
                 CDIntfEx.CDIntfExClass lDriver = new CDIntfEx.CDIntfExClass();
                 lDriver.DriverInit("OAPDFPrinter");

@@ -1487,6 +1487,7 @@ namespace PDFCreactiveDoc.Net
                 // are swallowed, and the next driver is tried.
                 foreach (string s in cPrinters)
                 {
+                    var printSucessful = false;
                     try
                     {
                         //Activate the Acrobat Distiller Simulator to distill the current output
@@ -1513,7 +1514,6 @@ namespace PDFCreactiveDoc.Net
                         // that the print job uses them.
                         dist.SetDefaultConfig();
 
-                        var printSucessful = false;
                         try
                         {
                             fPDFCreactiveX.Print(s, 0);
@@ -1557,7 +1557,12 @@ namespace PDFCreactiveDoc.Net
                             break;
                         }
                     }
-                    catch { }
+                    catch
+                    {
+                        // A driver that printed is not tried again when the PDF/A step fails.
+                        if (printSucessful)
+                            break;
+                    }
                 }
                 ResetProgressBar();
             }
