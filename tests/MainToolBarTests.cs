@@ -379,5 +379,22 @@ namespace PDFCreactiveDoc.Tests
                 Assert.Equal(aTitled, File.Exists(aTitled ? lFile : Path.Combine(Path.GetTempPath(), lName)));
             }
         });
+
+        [Fact]
+        public void SendByEmailKeepsADocumentSavedAsXpsInXps() => Ui.Run(() =>
+        {
+            using (App a = new App())
+            {
+                string lOutbox = Path.Combine(a.Dir, "outbox"), lXps = Path.Combine(a.Dir, "three.xps");
+                a.Em.OpenPDFDoc(a.MakePdf("three.pdf"));
+                Ui.Answer(Ui.File(lXps, 2));
+                a.Click(a.MainBar, "saveAsToolStripMenuItem");
+                Environment.SetEnvironmentVariable("MAPI_OUTBOX", lOutbox);
+                a.Click(a.MainBar, "ftbarEmail");
+                Environment.SetEnvironmentVariable("MAPI_OUTBOX", null);
+                Assert.StartsWith("Format: XPS", File.ReadAllText(lXps));
+                Assert.StartsWith("Format: XPS", File.ReadAllText(Path.Combine(lOutbox, "three.xps")));
+            }
+        });
     }
 }

@@ -1755,7 +1755,11 @@ namespace PDFCreactiveDoc.Net
             }
             // save file with the default options
             var m = fPDFCreactiveX.Modified;
-            fPDFCreactiveX.Save(aFileName, FileSaveOptionConstants.acFileSaveDefault);
+            if (mustDeleteFile)
+                fPDFCreactiveX.Save(aFileName, FileSaveOptionConstants.acFileSaveDefault);
+            else
+                // A titled document is saved as Save does it, in XPS when its name ends in .xps.
+                SavePdfOrXpsDoc(aFileName, FileSaveOptionConstants.acFileSaveDefault);
             // The temp copy does not save an untitled document, so it stays modified.
             if (mustDeleteFile)
                 fPDFCreactiveX.Modified = m;
