@@ -1754,15 +1754,16 @@ namespace PDFCreactiveDoc.Net
                 aFileName = CurrentFileName;
             }
             // save file with the default options
-            var m = fPDFCreactiveX.Modified;
             if (mustDeleteFile)
+            {
+                // The temp copy does not save an untitled document, so it stays modified.
+                var m = fPDFCreactiveX.Modified;
                 fPDFCreactiveX.Save(aFileName, FileSaveOptionConstants.acFileSaveDefault);
+                fPDFCreactiveX.Modified = m;
+            }
             else
                 // A titled document is saved as Save does it, in XPS when its name ends in .xps.
                 SavePdfOrXpsDoc(aFileName, FileSaveOptionConstants.acFileSaveDefault);
-            // The temp copy does not save an untitled document, so it stays modified.
-            if (mustDeleteFile)
-                fPDFCreactiveX.Modified = m;
 
             ResetProgressBar();
 
