@@ -33,7 +33,7 @@ namespace PDFCreactiveDoc.Net
         public static bool fIsAppUpLicense = false;
         public static bool fIsCyritraLicense = false;
         static bool fInstanceIsVirgin = true;
-        static bool fUseSingeInstance = false;
+        static bool fUseSingleInstance = false;
 
 
 
@@ -1270,7 +1270,7 @@ namespace PDFCreactiveDoc.Net
             // A file is loaded into this window only when single-instance mode is on, or when this
             // window has never held a document and has no unsaved changes. Otherwise it is handed
             // to a new process, so a modified document is never replaced in place.
-            if (fUseSingeInstance || (fInstanceIsVirgin && fPDFCreactiveX.Modified == 0))
+            if (fUseSingleInstance || (fInstanceIsVirgin && fPDFCreactiveX.Modified == 0))
             {
                 fInstanceIsVirgin = false;
                 acPlugin plugin = fPluginsManager.GetStandardPlugin(EStandardPlugins.Thumbnails);
@@ -1279,16 +1279,16 @@ namespace PDFCreactiveDoc.Net
                     plugin.instance.VerticalPanel.Hide();
                 try
                 {
-                    PasswordDialog PasswordDialog = new PasswordDialog();
+                    PasswordDialog passwordDialog = new PasswordDialog();
                     string sUsedPassword = "";
                     // Holding Shift while opening asks for a password before the first attempt.
                     // The password is also handed to the plugin dialogs so they can reach the
                     // protected document.
                     if (Control.ModifierKeys == Keys.Shift)
                     {
-                        if (PasswordDialog.ShowDialog() == DialogResult.OK)
+                        if (passwordDialog.ShowDialog() == DialogResult.OK)
                         {
-                            sUsedPassword = PasswordDialog.password;
+                            sUsedPassword = passwordDialog.password;
                             fPluginUIDialogs.Password = sUsedPassword;
                         }
                         else
@@ -1304,9 +1304,9 @@ namespace PDFCreactiveDoc.Net
                     {
                         if (fPDFCreactiveX.Protected != 0)
                         {
-                            if (PasswordDialog.ShowDialog() == DialogResult.OK)
+                            if (passwordDialog.ShowDialog() == DialogResult.OK)
                             {
-                                sUsedPassword = PasswordDialog.password;
+                                sUsedPassword = passwordDialog.password;
                             }
                             else
                             {
@@ -1373,8 +1373,6 @@ namespace PDFCreactiveDoc.Net
                 callerStartInf = callerProc.StartInfo;
             if (callerStartInf != null)
             {
-                String workingDir = callerStartInf.WorkingDirectory;
-
                 Process p = new Process();
                 p.StartInfo.WorkingDirectory = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
                 //UseShellExecute is set to true to allow detaching from the current process and
@@ -1383,7 +1381,7 @@ namespace PDFCreactiveDoc.Net
                 //Start-up executable
                 p.StartInfo.FileName = Application.ExecutablePath;
                 // The path is quoted so a path with spaces arrives as a single argument.
-                p.StartInfo.Arguments = "\"" + aFileName + @"""";
+                p.StartInfo.Arguments = "\"" + aFileName + "\"";
                 p.Start();
             }
             else
@@ -1487,7 +1485,7 @@ namespace PDFCreactiveDoc.Net
                 // are swallowed, and the next driver is tried.
                 foreach (string s in cPrinters)
                 {
-                    var printSucessful = false;
+                    var printSuccessful = false;
                     try
                     {
                         //Activate the Acrobat Distiller Simulator to distill the current output
@@ -1517,7 +1515,7 @@ namespace PDFCreactiveDoc.Net
                         try
                         {
                             fPDFCreactiveX.Print(s, 0);
-                            printSucessful = true;
+                            printSuccessful = true;
                         }
                         catch { }
 
@@ -1534,7 +1532,7 @@ namespace PDFCreactiveDoc.Net
                         // The PDF/A post-processing step runs only for the PDFA1a type and only on
                         // the file the driver just produced. Other types keep the driver output as
                         // it is.
-                        if (printSucessful && aPDFAType == PDFAType.PDFA1a)
+                        if (printSuccessful && aPDFAType == PDFAType.PDFA1a)
                         {
                             CDIntfEx.DocumentClass pdfADoc = new CDIntfEx.DocumentClass();
                             string pUserId, pLicenseNum;
@@ -1552,7 +1550,7 @@ namespace PDFCreactiveDoc.Net
                             pdfADoc.SaveEx(dist.GetGeneratedFilename(), CDIntfEx.FileSaveOptionConstants.acPDFLinearized);
                         }
 
-                        if (printSucessful)
+                        if (printSuccessful)
                         {
                             break;
                         }
@@ -1560,7 +1558,7 @@ namespace PDFCreactiveDoc.Net
                     catch
                     {
                         // A driver that printed is not tried again when the PDF/A step fails.
-                        if (printSucessful)
+                        if (printSuccessful)
                             break;
                     }
                 }
@@ -1995,7 +1993,7 @@ namespace PDFCreactiveDoc.Net
 
             // A non-zero preference value enables single-instance mode. DoOpenFile reads this
             // flag.
-            fUseSingeInstance = (prefs.SingleInstance != 0);
+            fUseSingleInstance = (prefs.SingleInstance != 0);
 
             // Left panel tabs, OCR data location and custom attributes are applied only on the
             // first call at startup. Later preference changes skip them.
