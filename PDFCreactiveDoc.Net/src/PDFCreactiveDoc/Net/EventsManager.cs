@@ -796,10 +796,9 @@ namespace PDFCreactiveDoc.Net
                 fPDFCreactiveX.GetPlugin(id, ncmd, ref Plugin);
                 if (Plugin != null)
                 {
-                    IacPlugin ScanOcr = (IacPlugin)Plugin;
-                    // Command 3 scans and OCRs. DoOCRPage sends command 1 to the same plugin.
-                    Int32 PluginCommand = 3;  // Scan and OCR the document
-                    ScanOcr.DoCommandId(PluginCommand);
+                    // ScanThenOCR scans and OCRs the document. DoOCRPage sends PageOnly to the
+                    // same plugin.
+                    ((IacPlugin)Plugin).DoCommandId((int)PluginOCRCmds.ScanThenOCR);
                 }
             }
             catch (System.Exception ex)
@@ -824,9 +823,7 @@ namespace PDFCreactiveDoc.Net
                 fPDFCreactiveX.GetPlugin(id, ncmd, ref Plugin);
                 if (Plugin != null)
                 {
-                    IacPlugin ScanOcr = (IacPlugin)Plugin;
-                    Int32 PluginCommand = 1;
-                    ScanOcr.DoCommandId(PluginCommand);
+                    ((IacPlugin)Plugin).DoCommandId((int)PluginOCRCmds.PageOnly);
                 }
             }
             catch (System.Exception ex)
