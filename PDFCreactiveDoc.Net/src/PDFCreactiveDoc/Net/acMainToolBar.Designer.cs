@@ -607,7 +607,7 @@ namespace PDFCreactiveDoc.Net
             this.ftbarScan.TextPosition = Cyritra.acControls.EItemAlign.Bottom;
             this.ftbarScan.TransparentIcon = global::PDFCreactiveDoc.Net.Properties.Resources._11_Scan_Normal1;
             this.ftbarScan.UpStateColor = System.Drawing.SystemColors.ControlDark;
-            this.ftbarScan.Click += new System.EventHandler(this.ftbarScan_Click_1);
+            this.ftbarScan.Click += new System.EventHandler(this.ftbarScan_Click);
             // 
             // ftbarInsertPDF
             // 
@@ -686,7 +686,7 @@ namespace PDFCreactiveDoc.Net
             this.ftbarProperties.TextPosition = Cyritra.acControls.EItemAlign.Bottom;
             this.ftbarProperties.TransparentIcon = global::PDFCreactiveDoc.Net.Properties.Resources._14_Properties_Normal1;
             this.ftbarProperties.UpStateColor = System.Drawing.SystemColors.ControlDark;
-            this.ftbarProperties.Click += new System.EventHandler(this.acToolbarButton8_Click);
+            this.ftbarProperties.Click += new System.EventHandler(this.ftbarProperties_Click);
             // 
             // ftbarEditInOffice
             // 
@@ -911,7 +911,7 @@ namespace PDFCreactiveDoc.Net
             this.ftbarPage.TextPosition = Cyritra.acControls.EItemAlign.Bottom;
             this.ftbarPage.TransparentIcon = global::PDFCreactiveDoc.Net.Properties.Resources._03_Page_Normal1;
             this.ftbarPage.UpStateColor = System.Drawing.SystemColors.ControlDark;
-            this.ftbarPage.Click += new System.EventHandler(this.ftbarPage_Click_1);
+            this.ftbarPage.Click += new System.EventHandler(this.ftbarPage_Click);
             // 
             // ftbarView
             // 
@@ -938,7 +938,7 @@ namespace PDFCreactiveDoc.Net
             this.ftbarView.TextPosition = Cyritra.acControls.EItemAlign.Bottom;
             this.ftbarView.TransparentIcon = global::PDFCreactiveDoc.Net.Properties.Resources.ContinuosFacingToolStripMenuItem_Image;
             this.ftbarView.UpStateColor = System.Drawing.SystemColors.ControlDark;
-            this.ftbarView.Click += new System.EventHandler(this.ftbarView_Click_1);
+            this.ftbarView.Click += new System.EventHandler(this.ftbarView_Click);
             // 
             // ftbarFile
             // 
@@ -964,7 +964,7 @@ namespace PDFCreactiveDoc.Net
             this.ftbarFile.TextPosition = Cyritra.acControls.EItemAlign.Bottom;
             this.ftbarFile.TransparentIcon = global::PDFCreactiveDoc.Net.Properties.Resources._01_File_Normal1;
             this.ftbarFile.UpStateColor = System.Drawing.SystemColors.ControlDark;
-            this.ftbarFile.Click += new System.EventHandler(this.ftbarFile_Click_1);
+            this.ftbarFile.Click += new System.EventHandler(this.ftbarFile_Click);
             // 
             // acMainToolBar
             // 

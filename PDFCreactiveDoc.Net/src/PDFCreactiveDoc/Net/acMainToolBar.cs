@@ -172,7 +172,7 @@ namespace PDFCreactiveDoc.Net
         /// Click handler of the Properties button. It only opens the dialog; the button goes back
         /// to Normal in fPropertiesDialog_FormClosing.
         /// </summary>
-        private void acToolbarButton8_Click(object sender, EventArgs e)
+        private void ftbarProperties_Click(object sender, EventArgs e)
         {
             if (fEventsManager != null)
             {
@@ -852,25 +852,25 @@ namespace PDFCreactiveDoc.Net
         /// into UpStateColor; the matching Closed handler restores MAINTOOLBAR_BTN_UP. Refresh
         /// repaints the button at once rather than at the next paint.
         /// </summary>
-        private void ftbarFile_Click_1(object sender, EventArgs e)
+        private void ftbarFile_Click(object sender, EventArgs e)
         {
             ftbarFile.UpStateColor = acColorConstants2.MAINTOOLBAR_BTN_DOWN;
             ftbarFile.Refresh();
         }
 
-        private void ftbarView_Click_1(object sender, EventArgs e)
+        private void ftbarView_Click(object sender, EventArgs e)
         {
             ftbarView.UpStateColor = acColorConstants2.MAINTOOLBAR_BTN_DOWN;
             ftbarView.Refresh();
         }
 
-        private void ftbarPage_Click_1(object sender, EventArgs e)
+        private void ftbarPage_Click(object sender, EventArgs e)
         {
             ftbarPage.UpStateColor = acColorConstants2.MAINTOOLBAR_BTN_DOWN;
             ftbarPage.Refresh();
         }
 
-        private void ftbarScan_Click_1(object sender, EventArgs e)
+        private void ftbarScan_Click(object sender, EventArgs e)
         {
             ftbarScan.UpStateColor = acColorConstants2.MAINTOOLBAR_BTN_DOWN;
             ftbarScan.Refresh();
