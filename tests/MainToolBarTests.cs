@@ -188,7 +188,7 @@ namespace PDFCreactiveDoc.Tests
         [InlineData("SinglePageToolStripMenuItem", ReportViewConstants.VIEW_SINGLE_PAGE)]
         [InlineData("ContinuousToolStripMenuItem", ReportViewConstants.VIEW_CONTINUOUS)]
         [InlineData("FacingToolStripMenuItem", ReportViewConstants.VIEW_FACING)]
-        [InlineData("ContinuosFacingToolStripMenuItem", ReportViewConstants.VIEW_CONTINUOUS_FACING)]
+        [InlineData("ContinuousFacingToolStripMenuItem", ReportViewConstants.VIEW_CONTINUOUS_FACING)]
         public void AViewModeIsSetAndReleasesTheModeButtons(string aItem, ReportViewConstants aView) => Ui.Run(() =>
         {
             using (App a = new App())
@@ -211,7 +211,7 @@ namespace PDFCreactiveDoc.Tests
         [InlineData("duplicatePageToolStripMenuItem", "0 90 90 0")]
         [InlineData("deletePageToolStripMenuItem", "0 0")]
         [InlineData("RotateLeftToolStripMenuItem", "0 0 0")]
-        [InlineData("Rotate90ToolStripMenuItem", "0 270 0")]
+        [InlineData("Rotate180ToolStripMenuItem", "0 270 0")]
         [InlineData("RotateRightToolStripMenuItem", "0 180 0")]
         public void APageCommandActsOnTheCurrentPage(string aItem, string aRotations) => Ui.Run(() =>
         {
@@ -345,8 +345,8 @@ namespace PDFCreactiveDoc.Tests
         [Theory]
         [InlineData("fToolStripMenuItemScan", "- s - -")]
         [InlineData("fToolStripMenuItemScanAndOCR", "- so - -")]
-        [InlineData("toolStripMenuItem2", "o - -")]
-        [InlineData("toolStripMenuItem1", "o o o")]
+        [InlineData("fToolStripMenuItemOCRPage", "o - -")]
+        [InlineData("fToolStripMenuItemOCRDocument", "o o o")]
         public void ScanAndOcrCommands(string aItem, string aPages) => Ui.Run(() =>
         {
             using (App a = new App())

@@ -53,13 +53,13 @@ namespace PDFCreactiveDoc.Net
             this.duplicatePageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deletePageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.RotateLeftToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.Rotate90ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.Rotate180ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.RotateRightToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ViewContextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.SinglePageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ContinuousToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.FacingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ContinuosFacingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ContinuousFacingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.FileContextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.newToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -71,8 +71,8 @@ namespace PDFCreactiveDoc.Net
             this.ScanOCRContextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.fToolStripMenuItemScan = new System.Windows.Forms.ToolStripMenuItem();
             this.fToolStripMenuItemScanAndOCR = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.fToolStripMenuItemOCRPage = new System.Windows.Forms.ToolStripMenuItem();
+            this.fToolStripMenuItemOCRDocument = new System.Windows.Forms.ToolStripMenuItem();
             this.acToolbarButton7 = new Cyritra.acControls.acToolbarButton();
             this.ftbarEmail = new Cyritra.acControls.acToolbarButton();
             this.ftbarSign = new Cyritra.acControls.acToolbarButton();
@@ -298,7 +298,7 @@ namespace PDFCreactiveDoc.Net
             this.duplicatePageToolStripMenuItem,
             this.deletePageToolStripMenuItem,
             this.RotateLeftToolStripMenuItem,
-            this.Rotate90ToolStripMenuItem,
+            this.Rotate180ToolStripMenuItem,
             this.RotateRightToolStripMenuItem});
             this.PageContextMenuStrip.Name = "FileContextMenuStrip";
             this.PageContextMenuStrip.Opening += new System.ComponentModel.CancelEventHandler(this.AnyContextMenuStrip_Opening);
@@ -343,13 +343,13 @@ namespace PDFCreactiveDoc.Net
             this.RotateLeftToolStripMenuItem.Tag = "pdf:53547";
             this.RotateLeftToolStripMenuItem.Click += new System.EventHandler(this.RotateLeftToolStripMenuItem_Click);
             // 
-            // Rotate90ToolStripMenuItem
+            // Rotate180ToolStripMenuItem
             // 
-            resources.ApplyResources(this.Rotate90ToolStripMenuItem, "Rotate90ToolStripMenuItem");
-            this.Rotate90ToolStripMenuItem.Image = global::PDFCreactiveDoc.Net.Properties.Resources.Rotate90ToolStripMenuItem_Image;
-            this.Rotate90ToolStripMenuItem.Name = "Rotate90ToolStripMenuItem";
-            this.Rotate90ToolStripMenuItem.Tag = "pdf:53549";
-            this.Rotate90ToolStripMenuItem.Click += new System.EventHandler(this.Rotate90ToolStripMenuItem_Click);
+            resources.ApplyResources(this.Rotate180ToolStripMenuItem, "Rotate180ToolStripMenuItem");
+            this.Rotate180ToolStripMenuItem.Image = global::PDFCreactiveDoc.Net.Properties.Resources.Rotate180ToolStripMenuItem_Image;
+            this.Rotate180ToolStripMenuItem.Name = "Rotate180ToolStripMenuItem";
+            this.Rotate180ToolStripMenuItem.Tag = "pdf:53549";
+            this.Rotate180ToolStripMenuItem.Click += new System.EventHandler(this.Rotate180ToolStripMenuItem_Click);
             // 
             // RotateRightToolStripMenuItem
             // 
@@ -367,7 +367,7 @@ namespace PDFCreactiveDoc.Net
             this.SinglePageToolStripMenuItem,
             this.ContinuousToolStripMenuItem,
             this.FacingToolStripMenuItem,
-            this.ContinuosFacingToolStripMenuItem});
+            this.ContinuousFacingToolStripMenuItem});
             this.ViewContextMenuStrip.Name = "FileContextMenuStrip";
             this.ViewContextMenuStrip.Opening += new System.ComponentModel.CancelEventHandler(this.AnyContextMenuStrip_Opening);
             // 
@@ -392,12 +392,12 @@ namespace PDFCreactiveDoc.Net
             this.FacingToolStripMenuItem.Name = "FacingToolStripMenuItem";
             this.FacingToolStripMenuItem.Click += new System.EventHandler(this.FacingToolStripMenuItem_Click);
             // 
-            // ContinuosFacingToolStripMenuItem
+            // ContinuousFacingToolStripMenuItem
             // 
-            resources.ApplyResources(this.ContinuosFacingToolStripMenuItem, "ContinuosFacingToolStripMenuItem");
-            this.ContinuosFacingToolStripMenuItem.Image = global::PDFCreactiveDoc.Net.Properties.Resources.ContinuosFacingToolStripMenuItem_Image;
-            this.ContinuosFacingToolStripMenuItem.Name = "ContinuosFacingToolStripMenuItem";
-            this.ContinuosFacingToolStripMenuItem.Click += new System.EventHandler(this.ContinuosFacingToolStripMenuItem_Click);
+            resources.ApplyResources(this.ContinuousFacingToolStripMenuItem, "ContinuousFacingToolStripMenuItem");
+            this.ContinuousFacingToolStripMenuItem.Image = global::PDFCreactiveDoc.Net.Properties.Resources.ContinuousFacingToolStripMenuItem_Image;
+            this.ContinuousFacingToolStripMenuItem.Name = "ContinuousFacingToolStripMenuItem";
+            this.ContinuousFacingToolStripMenuItem.Click += new System.EventHandler(this.ContinuousFacingToolStripMenuItem_Click);
             // 
             // FileContextMenuStrip
             // 
@@ -471,8 +471,8 @@ namespace PDFCreactiveDoc.Net
             this.ScanOCRContextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fToolStripMenuItemScan,
             this.fToolStripMenuItemScanAndOCR,
-            this.toolStripMenuItem2,
-            this.toolStripMenuItem1});
+            this.fToolStripMenuItemOCRPage,
+            this.fToolStripMenuItemOCRDocument});
             this.ScanOCRContextMenuStrip.Name = "FileContextMenuStrip";
             this.ScanOCRContextMenuStrip.Opening += new System.ComponentModel.CancelEventHandler(this.AnyContextMenuStrip_Opening);
             // 
@@ -492,21 +492,21 @@ namespace PDFCreactiveDoc.Net
             this.fToolStripMenuItemScanAndOCR.Tag = "ScanAndOCR";
             this.fToolStripMenuItemScanAndOCR.Click += new System.EventHandler(this.DoScanAndOCR_Click);
             // 
-            // toolStripMenuItem2
+            // fToolStripMenuItemOCRPage
             // 
-            resources.ApplyResources(this.toolStripMenuItem2, "toolStripMenuItem2");
-            this.toolStripMenuItem2.Image = global::PDFCreactiveDoc.Net.Properties.Resources.toolStripMenuItem2_Image;
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.Tag = "OCRCurrentPage";
-            this.toolStripMenuItem2.Click += new System.EventHandler(this.DoOCRPage_Click);
+            resources.ApplyResources(this.fToolStripMenuItemOCRPage, "fToolStripMenuItemOCRPage");
+            this.fToolStripMenuItemOCRPage.Image = global::PDFCreactiveDoc.Net.Properties.Resources.fToolStripMenuItemOCRPage_Image;
+            this.fToolStripMenuItemOCRPage.Name = "fToolStripMenuItemOCRPage";
+            this.fToolStripMenuItemOCRPage.Tag = "OCRCurrentPage";
+            this.fToolStripMenuItemOCRPage.Click += new System.EventHandler(this.DoOCRPage_Click);
             // 
-            // toolStripMenuItem1
+            // fToolStripMenuItemOCRDocument
             // 
-            resources.ApplyResources(this.toolStripMenuItem1, "toolStripMenuItem1");
-            this.toolStripMenuItem1.Image = global::PDFCreactiveDoc.Net.Properties.Resources.toolStripMenuItem1_Image;
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Tag = "OCRDocument";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.DoOCRDocument_Click);
+            resources.ApplyResources(this.fToolStripMenuItemOCRDocument, "fToolStripMenuItemOCRDocument");
+            this.fToolStripMenuItemOCRDocument.Image = global::PDFCreactiveDoc.Net.Properties.Resources.fToolStripMenuItemOCRDocument_Image;
+            this.fToolStripMenuItemOCRDocument.Name = "fToolStripMenuItemOCRDocument";
+            this.fToolStripMenuItemOCRDocument.Tag = "OCRDocument";
+            this.fToolStripMenuItemOCRDocument.Click += new System.EventHandler(this.DoOCRDocument_Click);
             // 
             // acToolbarButton7
             // 
@@ -936,7 +936,7 @@ namespace PDFCreactiveDoc.Net
             this.ftbarView.PaintBorders = false;
             this.ftbarView.TextPadding = new System.Windows.Forms.Padding(0, 0, 0, 5);
             this.ftbarView.TextPosition = Cyritra.acControls.EItemAlign.Bottom;
-            this.ftbarView.TransparentIcon = global::PDFCreactiveDoc.Net.Properties.Resources.ContinuosFacingToolStripMenuItem_Image;
+            this.ftbarView.TransparentIcon = global::PDFCreactiveDoc.Net.Properties.Resources.ContinuousFacingToolStripMenuItem_Image;
             this.ftbarView.UpStateColor = System.Drawing.SystemColors.ControlDark;
             this.ftbarView.Click += new System.EventHandler(this.ftbarView_Click);
             // 
@@ -1026,10 +1026,10 @@ namespace PDFCreactiveDoc.Net
         private System.Windows.Forms.ToolStripMenuItem SinglePageToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ContinuousToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem FacingToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem ContinuosFacingToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ContinuousFacingToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip PageContextMenuStrip;
         private System.Windows.Forms.ToolStripMenuItem RotateLeftToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem Rotate90ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem Rotate180ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem RotateRightToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip InsertContextMenuStrip;
         private System.Windows.Forms.ToolStripMenuItem InsertLabelStripMenuItem;
@@ -1057,8 +1057,8 @@ namespace PDFCreactiveDoc.Net
         private System.Windows.Forms.ContextMenuStrip ScanOCRContextMenuStrip;
         private System.Windows.Forms.ToolStripMenuItem fToolStripMenuItemScan;
         private System.Windows.Forms.ToolStripMenuItem fToolStripMenuItemScanAndOCR;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem fToolStripMenuItemOCRPage;
+        private System.Windows.Forms.ToolStripMenuItem fToolStripMenuItemOCRDocument;
         private System.Windows.Forms.ToolStripMenuItem RadioButtonToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ButtonToolStripMenuItem;
         private Cyritra.acControls.acToolbarButton ftbarPage;

@@ -414,7 +414,7 @@ namespace PDFCreactiveDoc.Net
             }
         }
 
-        private void ContinuosFacingToolStripMenuItem_Click(object sender, EventArgs e)
+        private void ContinuousFacingToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (fEventsManager.CommandIsEnabled(((ToolStripMenuItem)sender).Tag))
             {
@@ -432,7 +432,7 @@ namespace PDFCreactiveDoc.Net
             }
         }
 
-        private void Rotate90ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void Rotate180ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (fEventsManager.CommandIsEnabled(((ToolStripMenuItem)sender).Tag))
             {

@@ -824,9 +824,9 @@ namespace PDFCreactiveDoc.Net.Properties {
             }
         }
 
-        public static System.Drawing.Bitmap ContinuosFacingToolStripMenuItem_Image {
+        public static System.Drawing.Bitmap ContinuousFacingToolStripMenuItem_Image {
             get {
-                object obj = ResourceManager.GetObject("ContinuosFacingToolStripMenuItem.Image", resourceCulture);
+                object obj = ResourceManager.GetObject("ContinuousFacingToolStripMenuItem.Image", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -1699,9 +1699,9 @@ namespace PDFCreactiveDoc.Net.Properties {
             }
         }
 
-        public static System.Drawing.Bitmap Rotate90ToolStripMenuItem_Image {
+        public static System.Drawing.Bitmap Rotate180ToolStripMenuItem_Image {
             get {
-                object obj = ResourceManager.GetObject("Rotate90ToolStripMenuItem.Image", resourceCulture);
+                object obj = ResourceManager.GetObject("Rotate180ToolStripMenuItem.Image", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -2217,16 +2217,16 @@ namespace PDFCreactiveDoc.Net.Properties {
             }
         }
 
-        public static System.Drawing.Bitmap toolStripMenuItem1_Image {
+        public static System.Drawing.Bitmap fToolStripMenuItemOCRDocument_Image {
             get {
-                object obj = ResourceManager.GetObject("toolStripMenuItem1.Image", resourceCulture);
+                object obj = ResourceManager.GetObject("fToolStripMenuItemOCRDocument.Image", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
-        public static System.Drawing.Bitmap toolStripMenuItem2_Image {
+        public static System.Drawing.Bitmap fToolStripMenuItemOCRPage_Image {
             get {
-                object obj = ResourceManager.GetObject("toolStripMenuItem2.Image", resourceCulture);
+                object obj = ResourceManager.GetObject("fToolStripMenuItemOCRPage.Image", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
