@@ -1360,7 +1360,7 @@ namespace PDFCreactiveDoc.Net
             // 
             resources.ApplyResources(this.contextMenuStripMorePlugins, "contextMenuStripMorePlugins");
             this.contextMenuStripMorePlugins.ImageScalingSize = new System.Drawing.Size(20, 20);
-            this.contextMenuStripMorePlugins.Name = "contextMenuStripZoom";
+            this.contextMenuStripMorePlugins.Name = "contextMenuStripMorePlugins";
             this.contextMenuStripMorePlugins.ShowImageMargin = false;
             // 
             // acDocumentToolBar

@@ -106,7 +106,7 @@ namespace PDFCreactiveDoc.Net
             this.EditInOfficeContextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.WordToolStripMenuItem,
             this.ExcelToolStripMenuItem});
-            this.EditInOfficeContextMenuStrip.Name = "FileContextMenuStrip";
+            this.EditInOfficeContextMenuStrip.Name = "EditInOfficeContextMenuStrip";
             this.EditInOfficeContextMenuStrip.Opening += new System.ComponentModel.CancelEventHandler(this.AnyContextMenuStrip_Opening);
             this.EditInOfficeContextMenuStrip.VisibleChanged += new System.EventHandler(this.EditInOfficeContextMenuStrip_VisibleChanged);
             // 
@@ -148,7 +148,7 @@ namespace PDFCreactiveDoc.Net
             this.ButtonToolStripMenuItem,
             this.SelectionToolStripMenuItem,
             this.TableToolStripMenuItem});
-            this.InsertContextMenuStrip.Name = "FileContextMenuStrip";
+            this.InsertContextMenuStrip.Name = "InsertContextMenuStrip";
             this.InsertContextMenuStrip.Opening += new System.ComponentModel.CancelEventHandler(this.AnyContextMenuStrip_Opening);
             this.InsertContextMenuStrip.VisibleChanged += new System.EventHandler(this.InsertContextMenuStrip_VisibleChanged);
             // 
@@ -300,7 +300,7 @@ namespace PDFCreactiveDoc.Net
             this.RotateLeftToolStripMenuItem,
             this.Rotate180ToolStripMenuItem,
             this.RotateRightToolStripMenuItem});
-            this.PageContextMenuStrip.Name = "FileContextMenuStrip";
+            this.PageContextMenuStrip.Name = "PageContextMenuStrip";
             this.PageContextMenuStrip.Opening += new System.ComponentModel.CancelEventHandler(this.AnyContextMenuStrip_Opening);
             // 
             // insertPageBeforeToolStripMenuItem
@@ -368,7 +368,7 @@ namespace PDFCreactiveDoc.Net
             this.ContinuousToolStripMenuItem,
             this.FacingToolStripMenuItem,
             this.ContinuousFacingToolStripMenuItem});
-            this.ViewContextMenuStrip.Name = "FileContextMenuStrip";
+            this.ViewContextMenuStrip.Name = "ViewContextMenuStrip";
             this.ViewContextMenuStrip.Opening += new System.ComponentModel.CancelEventHandler(this.AnyContextMenuStrip_Opening);
             // 
             // SinglePageToolStripMenuItem
@@ -473,7 +473,7 @@ namespace PDFCreactiveDoc.Net
             this.fToolStripMenuItemScanAndOCR,
             this.fToolStripMenuItemOCRPage,
             this.fToolStripMenuItemOCRDocument});
-            this.ScanOCRContextMenuStrip.Name = "FileContextMenuStrip";
+            this.ScanOCRContextMenuStrip.Name = "ScanOCRContextMenuStrip";
             this.ScanOCRContextMenuStrip.Opening += new System.ComponentModel.CancelEventHandler(this.AnyContextMenuStrip_Opening);
             // 
             // fToolStripMenuItemScan
