@@ -139,8 +139,8 @@ namespace PDFCreactiveDoc.Tests
         [InlineData("ftbarAlignToRight", "Right")]
         [InlineData("ftbarAlignToTop", "Top")]
         [InlineData("ftbarAlignToBottom", "Bottom")]
-        [InlineData("ftbarAlignHorizontallCenter", "VCenter")]
-        [InlineData("ftbarAlignVerticalCenter", "HCenter")]
+        [InlineData("ftbarAlignVerticalCenter", "VCenter")]
+        [InlineData("ftbarAlignHorizontalCenter", "HCenter")]
         [InlineData("ftbarMakeSameWidth", "Width")]
         [InlineData("ftbarMakeSameHeight", "Height")]
         public void AnAlignButtonLinesTheSelectionUpWithTheFirst(string aButton, string aEdge) => Ui.Run(() =>

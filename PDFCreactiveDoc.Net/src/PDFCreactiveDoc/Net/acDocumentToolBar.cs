@@ -55,8 +55,8 @@ namespace PDFCreactiveDoc.Net
         private Cyritra.acControls.acTransparentImageButton ftbarAlignToTop;
         private Cyritra.acControls.acTransparentImageButton ftbarAlignToBottom;
         private Cyritra.acControls.acTransparentImageButton ftbarAlignToLeft;
+        private Cyritra.acControls.acTransparentImageButton ftbarAlignHorizontalCenter;
         private Cyritra.acControls.acTransparentImageButton ftbarAlignVerticalCenter;
-        private Cyritra.acControls.acTransparentImageButton ftbarAlignHorizontallCenter;
         private Cyritra.acControls.acTransparentImageButton ftbarMakeSameWidth;
         private Cyritra.acControls.acTransparentImageButton ftbarMakeSameHeight;
         private Cyritra.acControls.acTransparentImageButton ftbarToggleLeftView;
@@ -423,11 +423,7 @@ namespace PDFCreactiveDoc.Net
             }
         }
 
-        /// <summary>
-        /// The field name and the call disagree: this button aligns to the vertical center, which
-        /// matches its hint text "Vertical Center". The next handler is the mirror case.
-        /// </summary>
-        private void ftbarAlignHorizontallCenter_Click(object sender, EventArgs e)
+        private void ftbarAlignVerticalCenter_Click(object sender, EventArgs e)
         {
             if (fEventsManager != null && fEventsManager.CommandIsEnabled(((Control)sender).Tag))
             {
@@ -435,7 +431,7 @@ namespace PDFCreactiveDoc.Net
             }
         }
 
-        private void ftbarAlignVerticalCenter_Click(object sender, EventArgs e)
+        private void ftbarAlignHorizontalCenter_Click(object sender, EventArgs e)
         {
             if (fEventsManager != null && fEventsManager.CommandIsEnabled(((Control)sender).Tag))
             {
@@ -640,8 +636,8 @@ namespace PDFCreactiveDoc.Net
             this.acTransparentImageButton2 = new Cyritra.acControls.acTransparentImageButton();
             this.ftbarMakeSameWidth = new Cyritra.acControls.acTransparentImageButton();
             this.ftbarMakeSameHeight = new Cyritra.acControls.acTransparentImageButton();
-            this.ftbarAlignHorizontallCenter = new Cyritra.acControls.acTransparentImageButton();
             this.ftbarAlignVerticalCenter = new Cyritra.acControls.acTransparentImageButton();
+            this.ftbarAlignHorizontalCenter = new Cyritra.acControls.acTransparentImageButton();
             this.ftbarAlignToRight = new Cyritra.acControls.acTransparentImageButton();
             this.ftbarAlignToTop = new Cyritra.acControls.acTransparentImageButton();
             this.ftbarAlignToBottom = new Cyritra.acControls.acTransparentImageButton();
@@ -805,43 +801,43 @@ namespace PDFCreactiveDoc.Net
             this.ftbarMakeSameHeight.UpStateColor = System.Drawing.SystemColors.ControlDark;
             this.ftbarMakeSameHeight.Click += new System.EventHandler(this.ftbarMakeSameHeight_Click);
             // 
-            // ftbarAlignHorizontallCenter
-            // 
-            resources.ApplyResources(this.ftbarAlignHorizontallCenter, "ftbarAlignHorizontallCenter");
-            this.ftbarAlignHorizontallCenter.ButtonMode = Cyritra.acControls.ButtonMode.PushButton;
-            this.ftbarAlignHorizontallCenter.ButtonState = System.Windows.Forms.ButtonState.Normal;
-            this.ftbarAlignHorizontallCenter.DownStateColor = System.Drawing.SystemColors.Control;
-            this.ftbarAlignHorizontallCenter.HintText = "Vertical Center";
-            this.ftbarAlignHorizontallCenter.HoverStateColor = System.Drawing.Color.Transparent;
-            this.ftbarAlignHorizontallCenter.ImagePadding = new System.Windows.Forms.Padding(0);
-            this.ftbarAlignHorizontallCenter.ImagePosition = Cyritra.acControls.EItemAlign.ImageCenter;
-            this.ftbarAlignHorizontallCenter.Name = "ftbarAlignHorizontallCenter";
-            this.ftbarAlignHorizontallCenter.PaintBorders = false;
-            this.ftbarAlignHorizontallCenter.Tag = "pdf:53784";
-            this.ftbarAlignHorizontallCenter.TextPadding = new System.Windows.Forms.Padding(0);
-            this.ftbarAlignHorizontallCenter.TextPosition = Cyritra.acControls.EItemAlign.ImageTopRight;
-            this.ftbarAlignHorizontallCenter.TransparentIcon = global::PDFCreactiveDoc.Net.Properties.Resources.Alignment5_normal1;
-            this.ftbarAlignHorizontallCenter.UpStateColor = System.Drawing.SystemColors.ControlDark;
-            this.ftbarAlignHorizontallCenter.Click += new System.EventHandler(this.ftbarAlignHorizontallCenter_Click);
-            // 
             // ftbarAlignVerticalCenter
             // 
             resources.ApplyResources(this.ftbarAlignVerticalCenter, "ftbarAlignVerticalCenter");
             this.ftbarAlignVerticalCenter.ButtonMode = Cyritra.acControls.ButtonMode.PushButton;
             this.ftbarAlignVerticalCenter.ButtonState = System.Windows.Forms.ButtonState.Normal;
             this.ftbarAlignVerticalCenter.DownStateColor = System.Drawing.SystemColors.Control;
-            this.ftbarAlignVerticalCenter.HintText = "Horizontal Center";
+            this.ftbarAlignVerticalCenter.HintText = "Vertical Center";
             this.ftbarAlignVerticalCenter.HoverStateColor = System.Drawing.Color.Transparent;
             this.ftbarAlignVerticalCenter.ImagePadding = new System.Windows.Forms.Padding(0);
             this.ftbarAlignVerticalCenter.ImagePosition = Cyritra.acControls.EItemAlign.ImageCenter;
             this.ftbarAlignVerticalCenter.Name = "ftbarAlignVerticalCenter";
             this.ftbarAlignVerticalCenter.PaintBorders = false;
-            this.ftbarAlignVerticalCenter.Tag = "pdf:53785";
+            this.ftbarAlignVerticalCenter.Tag = "pdf:53784";
             this.ftbarAlignVerticalCenter.TextPadding = new System.Windows.Forms.Padding(0);
             this.ftbarAlignVerticalCenter.TextPosition = Cyritra.acControls.EItemAlign.ImageTopRight;
-            this.ftbarAlignVerticalCenter.TransparentIcon = global::PDFCreactiveDoc.Net.Properties.Resources.Alignment6_normal1;
+            this.ftbarAlignVerticalCenter.TransparentIcon = global::PDFCreactiveDoc.Net.Properties.Resources.Alignment5_normal1;
             this.ftbarAlignVerticalCenter.UpStateColor = System.Drawing.SystemColors.ControlDark;
             this.ftbarAlignVerticalCenter.Click += new System.EventHandler(this.ftbarAlignVerticalCenter_Click);
+            // 
+            // ftbarAlignHorizontalCenter
+            // 
+            resources.ApplyResources(this.ftbarAlignHorizontalCenter, "ftbarAlignHorizontalCenter");
+            this.ftbarAlignHorizontalCenter.ButtonMode = Cyritra.acControls.ButtonMode.PushButton;
+            this.ftbarAlignHorizontalCenter.ButtonState = System.Windows.Forms.ButtonState.Normal;
+            this.ftbarAlignHorizontalCenter.DownStateColor = System.Drawing.SystemColors.Control;
+            this.ftbarAlignHorizontalCenter.HintText = "Horizontal Center";
+            this.ftbarAlignHorizontalCenter.HoverStateColor = System.Drawing.Color.Transparent;
+            this.ftbarAlignHorizontalCenter.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.ftbarAlignHorizontalCenter.ImagePosition = Cyritra.acControls.EItemAlign.ImageCenter;
+            this.ftbarAlignHorizontalCenter.Name = "ftbarAlignHorizontalCenter";
+            this.ftbarAlignHorizontalCenter.PaintBorders = false;
+            this.ftbarAlignHorizontalCenter.Tag = "pdf:53785";
+            this.ftbarAlignHorizontalCenter.TextPadding = new System.Windows.Forms.Padding(0);
+            this.ftbarAlignHorizontalCenter.TextPosition = Cyritra.acControls.EItemAlign.ImageTopRight;
+            this.ftbarAlignHorizontalCenter.TransparentIcon = global::PDFCreactiveDoc.Net.Properties.Resources.Alignment6_normal1;
+            this.ftbarAlignHorizontalCenter.UpStateColor = System.Drawing.SystemColors.ControlDark;
+            this.ftbarAlignHorizontalCenter.Click += new System.EventHandler(this.ftbarAlignHorizontalCenter_Click);
             // 
             // ftbarAlignToRight
             // 
@@ -1372,8 +1368,8 @@ namespace PDFCreactiveDoc.Net
             this.Controls.Add(this.acTransparentImageButton2);
             this.Controls.Add(this.ftbarMakeSameWidth);
             this.Controls.Add(this.ftbarMakeSameHeight);
-            this.Controls.Add(this.ftbarAlignHorizontallCenter);
             this.Controls.Add(this.ftbarAlignVerticalCenter);
+            this.Controls.Add(this.ftbarAlignHorizontalCenter);
             this.Controls.Add(this.ftbarAlignToRight);
             this.Controls.Add(this.ftbarAlignToTop);
             this.Controls.Add(this.ftbarAlignToBottom);
