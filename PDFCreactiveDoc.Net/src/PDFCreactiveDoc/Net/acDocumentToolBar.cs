@@ -491,7 +491,7 @@ namespace PDFCreactiveDoc.Net
         {
             if (ftbarMorePlugins.ContextMenuStrip != null)
             {
-                Point lPos = new Point(ftbarMorePlugins.Left, (int)ftbarMorePlugins.Height);
+                Point lPos = new Point(ftbarMorePlugins.Left, ftbarMorePlugins.Height);
                 ftbarMorePlugins.ContextMenuStrip.Show(this, lPos);
             }
             base.OnClick(e);

@@ -144,7 +144,7 @@ namespace PDFCreactiveDoc.Net
         /// </summary>
         private void fEventsManager_SelectItem(ACPDFCREACTIVEX.IacObject aSelectedObject)
         {
-           (ftbarProperties as acTransparentImageButton).Enabled = !(aSelectedObject == null || fEventsManager.Mode != EPDFCreatorMode.Select);
+           ftbarProperties.Enabled = !(aSelectedObject == null || fEventsManager.Mode != EPDFCreatorMode.Select);
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace PDFCreactiveDoc.Net
         {
             if (aMode != EPDFCreatorMode.Select)
             {
-                (ftbarProperties as acTransparentImageButton).Enabled = false;
+                ftbarProperties.Enabled = false;
             }
         }
 
@@ -165,7 +165,7 @@ namespace PDFCreactiveDoc.Net
         /// </summary>
         void fPropertiesDialog_FormClosing(object sender, FormClosingEventArgs e)
         {
-            (ftbarProperties as acButton).ButtonState = System.Windows.Forms.ButtonState.Normal;
+            ftbarProperties.ButtonState = System.Windows.Forms.ButtonState.Normal;
         }
 
         /// <summary>
@@ -227,14 +227,14 @@ namespace PDFCreactiveDoc.Net
         {
             if (aImageButton != null)
             {
-               (aImageButton as acButton).ButtonState = System.Windows.Forms.ButtonState.Pushed;
+               aImageButton.ButtonState = System.Windows.Forms.ButtonState.Pushed;
             }
 
             foreach (acToolbarButton imgButton in fEditButtons)
             {
                 if (imgButton != aImageButton)
                 {
-                    (imgButton as acButton).ButtonState = System.Windows.Forms.ButtonState.Normal;
+                    imgButton.ButtonState = System.Windows.Forms.ButtonState.Normal;
                 }
             }
         }
@@ -710,7 +710,7 @@ namespace PDFCreactiveDoc.Net
             {
                 if (! (sender as Control).Visible)
                 {
-                    (ftbarInsert as acButton).ButtonState = ButtonState.Normal;
+                    ftbarInsert.ButtonState = ButtonState.Normal;
                 }
             }
         }
@@ -724,7 +724,7 @@ namespace PDFCreactiveDoc.Net
             {
                 if (!(sender as Control).Visible)
                 {
-                    (ftbarEditInOffice as acButton).ButtonState = ButtonState.Normal;
+                    ftbarEditInOffice.ButtonState = ButtonState.Normal;
                 }
             }
         }
