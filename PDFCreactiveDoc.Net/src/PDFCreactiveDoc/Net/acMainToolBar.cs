@@ -87,7 +87,7 @@ namespace PDFCreactiveDoc.Net
             // assigns, so they must stay after that call. Each Closed handler undoes the down
             // color that the button's Click handler set.
             this.ftbarFile.ContextMenuStrip.Closed += new ToolStripDropDownClosedEventHandler(TbFileContextMenuStrip_Closed);
-            this.ftbarView.ContextMenuStrip.Closed += new ToolStripDropDownClosedEventHandler(TbViewContextMenuStripClosed);
+            this.ftbarView.ContextMenuStrip.Closed += new ToolStripDropDownClosedEventHandler(TbViewContextMenuStrip_Closed);
             this.ftbarPage.ContextMenuStrip.Closed += new ToolStripDropDownClosedEventHandler(TbPageContextMenuStrip_Closed);
             this.ftbarEditInOffice.ContextMenuStrip.Closed += new ToolStripDropDownClosedEventHandler(TbEditInOffContextMenuStrip_Closed);
             this.ftbarInsert.ContextMenuStrip.Closed += new ToolStripDropDownClosedEventHandler(TbInsertContextMenuStrip_Closed);
@@ -922,7 +922,7 @@ namespace PDFCreactiveDoc.Net
             ftbarPage.Refresh();
         }
 
-        private void TbViewContextMenuStripClosed(object sender, EventArgs e)
+        private void TbViewContextMenuStrip_Closed(object sender, EventArgs e)
         {
             ftbarView.UpStateColor = acColorConstants2.MAINTOOLBAR_BTN_UP;
             ftbarView.Refresh();
