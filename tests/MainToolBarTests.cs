@@ -246,6 +246,7 @@ namespace PDFCreactiveDoc.Tests
             using (App a = new App())
             {
                 IacObject lLabel = a.Insert("InsertLabelStripMenuItem", 60, 60);
+                a.Click(a.MainBar, "ftbarPan");
                 a.Click(a.MainBar, "ftbarTextTouchUp");
                 a.ClickPage(400, 600);
                 Assert.Empty(a.Pdf.Controls.OfType<TextBox>());

@@ -519,6 +519,7 @@ namespace PDFCreactiveDoc.Net
             {
                 fPDFCreactiveX.ReportState = ReportStateConstants.PDFEDIT_REPORTABLE_NEW_EDIT_MODE;
                 fPDFCreactiveX.SelectedObjectChange += SelectedObjectChangeForTextTouchUp;
+                fPDFCreactiveX.DoCommandTool(CommandToolConstants.acPDFCommandToolSelect);
                 CurrentMode = EPDFCreatorMode.TextTouchUp;
             }
         }
